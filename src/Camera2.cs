@@ -1,0 +1,20 @@
+using UnityEngine;
+
+public partial class Camera2 : MonoBehaviour
+{
+    public Camera2()
+    {
+        this.smothing = 1f;
+    }
+
+    private void Start()
+    {
+        this.offset = base.transform.position - this.target.position;
+    }
+
+    private void FixedUpdate()
+    {
+        Vector3 b = this.target.position + this.offset;
+        base.transform.position = Vector3.Lerp(base.transform.position, b, this.smothing * Time.deltaTime);
+    }
+}

@@ -1,0 +1,18 @@
+using UnityEngine;
+
+public partial class CameraMovement : MonoBehaviour
+{
+    public CameraMovement()
+    {
+    }
+
+    private void Start()
+    {
+        this.offset = this.Cube.position - base.transform.position;
+    }
+
+    private void Update()
+    {
+        base.transform.position = this.Cube.position - this.offset;
+    }
+}
