@@ -2,6 +2,12 @@ using UnityEngine;
 
 public partial class Camera2 : MonoBehaviour
 {
+    public Transform target;
+
+    public float smothing;
+
+    private Vector3 offset;
+
     public Camera2()
     {
         this.smothing = 1f;

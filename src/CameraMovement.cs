@@ -2,6 +2,10 @@ using UnityEngine;
 
 public partial class CameraMovement : MonoBehaviour
 {
+    public Transform Cube;
+
+    private Vector3 offset;
+
     public CameraMovement()
     {
     }

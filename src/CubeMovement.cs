@@ -2,6 +2,10 @@ using UnityEngine;
 
 public partial class CubeMovement : MonoBehaviour
 {
+    private Transform Cube;
+
+    private float n;
+
     public CubeMovement()
     {
     }

@@ -2,6 +2,10 @@ using UnityEngine;
 
 public partial class PlaneMovement : MonoBehaviour
 {
+    private Transform Cube;
+
+    private float n;
+
     public PlaneMovement()
     {
     }
