@@ -28,9 +28,9 @@ public partial class CubeMovement : MonoBehaviour
         }
         if (this.n % 2f == 1f)
         {
-            this.Cube.Translate(Vector3.forward * 0.3f, Space.Self);
+            this.Cube.Translate(Vector3.forward * 0.3f * Time.deltaTime / Time.fixedDeltaTime, Space.Self);
             return;
         }
-        this.Cube.Translate(Vector3.right * 0.3f, Space.Self);
+        this.Cube.Translate(Vector3.right * 0.3f * Time.deltaTime / Time.fixedDeltaTime, Space.Self);
     }
 }

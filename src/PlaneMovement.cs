@@ -28,9 +28,9 @@ public partial class PlaneMovement : MonoBehaviour
         }
         if (this.n % 2f == 1f)
         {
-            this.Cube.Translate(Vector3.forward * 0.3f, Space.World);
+            this.Cube.Translate(Vector3.forward * 0.3f * Time.deltaTime / Time.fixedDeltaTime, Space.World);
             return;
         }
-        this.Cube.Translate(Vector3.right * 0.3f, Space.World);
+        this.Cube.Translate(Vector3.right * 0.3f * Time.deltaTime / Time.fixedDeltaTime, Space.World);
     }
 }

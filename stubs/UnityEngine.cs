@@ -20,6 +20,7 @@ public enum Space { World, Self }
 public static class Time
 {
     public const float deltaTime = 0.02f;
+    public const float fixedDeltaTime = 0.02f;
 }
 
 public static class Input
