@@ -20,7 +20,6 @@ public partial class Camera2 : MonoBehaviour
 
     private void FixedUpdate()
     {
-        Vector3 b = this.target.position + this.offset;
-        base.transform.position = Vector3.Lerp(base.transform.position, b, this.smothing * Time.deltaTime);
+        base.transform.position = Vector3.Lerp(base.transform.position, this.target.position + this.offset, this.smothing * Time.deltaTime);
     }
 }
