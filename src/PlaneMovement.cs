@@ -2,7 +2,7 @@ using UnityEngine;
 
 public partial class PlaneMovement : MonoBehaviour
 {
-    private Transform Cube;
+    private Transform Plane;
 
     private float n;
 
@@ -12,7 +12,7 @@ public partial class PlaneMovement : MonoBehaviour
 
     private void Start()
     {
-        this.Cube = base.gameObject.GetComponent<Transform>();
+        this.Plane = base.gameObject.GetComponent<Transform>();
         this.n = 0f;
     }
 
@@ -28,9 +28,9 @@ public partial class PlaneMovement : MonoBehaviour
         }
         if (this.n % 2f == 1f)
         {
-            this.Cube.Translate(Vector3.forward * 0.3f * Time.deltaTime / Time.fixedDeltaTime, Space.World);
+            this.Plane.Translate(Vector3.forward * 0.3f * Time.deltaTime / Time.fixedDeltaTime, Space.World);
             return;
         }
-        this.Cube.Translate(Vector3.right * 0.3f * Time.deltaTime / Time.fixedDeltaTime, Space.World);
+        this.Plane.Translate(Vector3.right * 0.3f * Time.deltaTime / Time.fixedDeltaTime, Space.World);
     }
 }
